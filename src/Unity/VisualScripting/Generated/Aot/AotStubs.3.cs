@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// ahead-of-time compiler sees them.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve keeps this method through managed code stripping, and with it every operator
