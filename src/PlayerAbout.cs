@@ -57,25 +57,24 @@ public class PlayerAbout : MonoBehaviour
 
     private void Update()
     { 
-        // The leading zero is decided from last frame's timer values, before they are updated
-        // below.
-        if (timer[0] <= 9)
-        {
-            time0[0] = "0";
-        }
-        else
-        { time0[0] = null; }
-        if (timer[1] <= 9)
-        {
-            time0[1] = "0";
-        }
-        else
-        { time0[1] = null; }
         time += Time.deltaTime;
         // timer[1] holds the seconds within the minute and timer[0] the whole minutes; for
         // example, 125 seconds shows as 02:05.
         timer[1] = time % resettime ;
         timer[0] = time / resettime ;
+        // The leading zero is decided from this frame's timer values, just updated above.
+        if (timer[0] < 10)
+        {
+            time0[0] = "0";
+        }
+        else
+        { time0[0] = null; }
+        if (timer[1] < 10)
+        {
+            time0[1] = "0";
+        }
+        else
+        { time0[1] = null; }
         timetext.text =time0[0] + Mathf.FloorToInt(timer[0]).ToString()+":"+time0[1] + Mathf.FloorToInt(timer[1]).ToString();
         // This divides by maxHP and maxXP, so both must be nonzero.
         hpbar.fillAmount = (float)HP / (float)maxHP;  

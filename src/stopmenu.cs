@@ -6,10 +6,7 @@ public class stopmenu : MonoBehaviour
     private bool playing = true;
     public GameObject openmenu;
     public Animator stopbuttonani;
-    /// <summary>
-    /// This is lowercase start, so Unity never calls it automatically as a Start message.
-    /// </summary>
-    void start()
+    void Start()
     {
          openmenu.SetActive(false);
     }

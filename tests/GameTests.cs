@@ -190,6 +190,19 @@ public class GameTests
     }
 
     [Fact]
+    public void ClockShowsLeadingZerosFromThisFramesTime()
+    {
+        Frames(569);
+        Assert.Equal("00:09", GameObject.Find("timetext").GetComponent<TextMeshProUGUI>().text);
+    }
+
+    [Fact]
+    public void PauseMenuIsHiddenAfterTheFirstFrame()
+    {
+        Assert.Null(GameObject.Find("openmenu"));
+    }
+
+    [Fact]
     public void PauseMenuStopsAndResumesTheGame()
     {
         var about = player.GetComponent<PlayerAbout>();
