@@ -1,6 +1,5 @@
 // Stand-in for the engine API that src/ calls: built-in components, UI and visual scripting. Not the engine.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine
 {
@@ -18,7 +17,7 @@ namespace UnityEngine
         /// </summary>
         public static Camera main
         {
-            get { return Engine.objects.Where(o => o.tag == "MainCamera" && o.activeInHierarchy).Select(o => o.GetComponent<Camera>()).FirstOrDefault(); }
+            get { return GameObject.FindGameObjectWithTag("MainCamera")?.GetComponent<Camera>(); }
         }
 
         public Vector3 WorldToScreenPoint(Vector3 position)

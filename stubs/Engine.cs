@@ -22,14 +22,15 @@ namespace UnityEngine
         /// </summary>
         public static void Frame(float seconds)
         {
-            frameTime += seconds * Time.timeScale;
+            float scaled = seconds * Time.timeScale;
+            frameTime += scaled;
             while (fixedTime + Time.fixedDeltaTime <= frameTime + 1e-6)
             {
                 fixedTime += Time.fixedDeltaTime;
                 Broadcast("FixedUpdate");
                 Physics();
             }
-            Time.deltaTime = seconds * Time.timeScale;
+            Time.deltaTime = scaled;
             Broadcast("Update");
             Input.keysDown.Clear();
             Flush();
@@ -55,19 +56,19 @@ namespace UnityEngine
             Flush();
         }
 
-        static List<MonoBehaviour> Active()
+        static List<T> Active<T>()
         {
-            return objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
+            return objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<T>()).ToList();
         }
 
         static void Broadcast(string message)
         {
-            foreach (var behaviour in Active().Where(b => !b.started))
+            foreach (var behaviour in Active<MonoBehaviour>().Where(b => !b.started))
             {
                 behaviour.started = true;
                 Call(behaviour, "Start");
             }
-            foreach (var behaviour in Active())
+            foreach (var behaviour in Active<MonoBehaviour>())
             {
                 if (behaviour.gameObject.activeInHierarchy)
                 {
@@ -88,7 +89,7 @@ namespace UnityEngine
         /// </summary>
         static void Physics()
         {
-            var boxes = objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<BoxCollider2D>()).ToList();
+            var boxes = Active<BoxCollider2D>();
             var messages = new List<(BoxCollider2D, BoxCollider2D, string)>();
             foreach (var (a, b) in touching.ToList())
             {
