@@ -52,6 +52,7 @@ public class stopmenu : MonoBehaviour
     public void menu()
     {
         run();
+        Time.timeScale = 1.0f;
         SceneManager.LoadScene("menu");
     }
     public void stopbutton()

@@ -235,7 +235,10 @@ public class GameTests
 
         pause.SendMessage("quit");
         Assert.True(Application.quitRequested);
+        pause.SendMessage("stopbutton");
+        Frames(1);
         pause.SendMessage("menu");
         Assert.Equal("menu", SceneManager.activeScene);
+        Assert.Equal(1, Time.timeScale);
     }
 }
