@@ -17,6 +17,8 @@ public class MapGenerator : MonoBehaviour
     private int randomnum;     
     private int datax,datay, bx, by,r;
     private GameObject mapa;
+    // The tile standing on each cell, so a cell whose tile is not yet destroyed gets no second one.
+    private GameObject[,] spawned = new GameObject[1000,1000];
 
     private void Start()
     {
@@ -51,8 +53,12 @@ public class MapGenerator : MonoBehaviour
         // Indexing throws if datax or datay leaves 0..999, so Spawnx and Spawny must stay within
         // 1..998.
         r = randommap[datax, datay];
-        mapa=Instantiate(maps[r], transform);
-        mapa.transform.position = new Vector3((float)bx, (float)by, 0);
+        if (spawned[datax, datay] == null)
+        {
+            mapa=Instantiate(maps[r], transform);
+            mapa.transform.position = new Vector3((float)bx, (float)by, 0);
+            spawned[datax, datay] = mapa;
+        }
     }
     /// <summary>
     /// Steps the centre right and spawns only the new right column of three tiles.

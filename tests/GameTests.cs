@@ -109,6 +109,23 @@ public class GameTests
         Frames(60);
         Assert.Equal(0, GameObject.Find("Find").transform.position.x);
         Assert.Equal(start, Tiles());
+
+        // Crossing two edges at once, back and forth: a tile spawned outside the destroyer's box is
+        // never dropped by it, and its cell must not get a second one.
+        Input.SetAxis("Horizontal", 0);
+        Frames(1);
+        player.transform.position = new Vector3(0, 0, 0);
+        for (int i = 0; i < 3; i++)
+        {
+            Input.SetAxis("Horizontal", 1);
+            Input.SetAxis("Vertical", 1);
+            Frames(170);
+            Input.SetAxis("Horizontal", -1);
+            Input.SetAxis("Vertical", -1);
+            Frames(170);
+        }
+        string[] tiles = Tiles();
+        Assert.Equal(tiles.Distinct(), tiles);
     }
 
     [Fact]
