@@ -15,8 +15,8 @@ public class MapGenerator : MonoBehaviour
     private int[,] randommap = new int[1000,1000];
     [SerializeField] private GameObject[] maps;
     private int randomnum;     
-    private int datax,datay, bx, by,r;
-    private GameObject mapa;
+    private int datax,datay, bx, by,tileIndex;
+    private GameObject tile;
     // The tile standing on each cell, so a cell whose tile is not yet destroyed gets no second one.
     private GameObject[,] spawned = new GameObject[1000,1000];
 
@@ -52,12 +52,12 @@ public class MapGenerator : MonoBehaviour
         by = (datay-VerticalLong / 2) * mapwid;
         // Indexing throws if datax or datay leaves 0..999, so Spawnx and Spawny must stay within
         // 1..998.
-        r = randommap[datax, datay];
+        tileIndex = randommap[datax, datay];
         if (spawned[datax, datay] == null)
         {
-            mapa=Instantiate(maps[r], transform);
-            mapa.transform.position = new Vector3((float)bx, (float)by, 0);
-            spawned[datax, datay] = mapa;
+            tile=Instantiate(maps[tileIndex], transform);
+            tile.transform.position = new Vector3(bx, by, 0);
+            spawned[datax, datay] = tile;
         }
     }
     /// <summary>
@@ -67,7 +67,6 @@ public class MapGenerator : MonoBehaviour
     {
         Spawnx++;
         datax = Spawnx+ 1;
-        datay = Spawny;
         datay = Spawny- 1;
         while (datay < Spawny + 2)
         {
@@ -81,7 +80,6 @@ public class MapGenerator : MonoBehaviour
     {
         Spawnx--;
         datax = Spawnx - 1;
-        datay = Spawny;
         datay = Spawny - 1;
         while (datay < Spawny + 2)
         {
@@ -95,7 +93,6 @@ public class MapGenerator : MonoBehaviour
     public void UMap()//위쪽으로 감.
     {
         Spawny++;
-        datax = Spawnx; ;
         datay = Spawny + 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)
@@ -107,7 +104,6 @@ public class MapGenerator : MonoBehaviour
     public void DMap()//아래쪽으로 감.
     {
         Spawny--;
-        datax = Spawnx;
         datay = Spawny - 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)

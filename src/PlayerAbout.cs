@@ -19,7 +19,7 @@ public class PlayerAbout : MonoBehaviour
     private float[] timer = new float[2];
     private int resettime=60;
 
-    private string[] time0=new string[2];
+    private string[] leadingZero=new string[2];
     
     /// <summary>
     /// Adds hpnum, which may be negative, and clamps HP to the range 0..maxHP.
@@ -65,19 +65,19 @@ public class PlayerAbout : MonoBehaviour
         // The leading zero is decided from this frame's timer values, just updated above.
         if (timer[0] < 10)
         {
-            time0[0] = "0";
+            leadingZero[0] = "0";
         }
         else
-        { time0[0] = null; }
+        { leadingZero[0] = null; }
         if (timer[1] < 10)
         {
-            time0[1] = "0";
+            leadingZero[1] = "0";
         }
         else
-        { time0[1] = null; }
-        timetext.text =time0[0] + Mathf.FloorToInt(timer[0]).ToString()+":"+time0[1] + Mathf.FloorToInt(timer[1]).ToString();
+        { leadingZero[1] = null; }
+        timetext.text =leadingZero[0] + Mathf.FloorToInt(timer[0]).ToString()+":"+leadingZero[1] + Mathf.FloorToInt(timer[1]).ToString();
         // This divides by maxHP and maxXP, so both must be nonzero.
-        hpbar.fillAmount = (float)HP / (float)maxHP;  
+        hpbar.fillAmount = (float)HP / maxHP;  
         xpbar.fillAmount = XP / maxXP;
         hptext.text = HP.ToString() + "/" + maxHP.ToString();
         lvtext.text = "L.V" + LV.ToString();

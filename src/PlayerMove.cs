@@ -7,7 +7,7 @@ public class PlayerMove : MonoBehaviour
     public Animator animator;
 
     Vector2 move;
-    GameObject way;
+    GameObject mapShift;
     GameObject mapSpawn;
     GameObject maincamera;
     /// <summary>
@@ -33,8 +33,7 @@ public class PlayerMove : MonoBehaviour
     }
     private void FixedUpdate()
     {
-        float rightleft = move.x;
-        switch (rightleft)
+        switch (move.x)
         {
             case -1:
                 GetComponent<SpriteRenderer>().flipX = true;
@@ -57,26 +56,26 @@ public class PlayerMove : MonoBehaviour
     private void OnTriggerEnter2D(Collider2D other)
     {
         // Both lookups run on every trigger entry, and they fail if no object carries those tags.
-        way = GameObject.FindGameObjectWithTag("Find");
+        mapShift = GameObject.FindGameObjectWithTag("Find");
         mapSpawn= GameObject.FindGameObjectWithTag("map");
         if (other.tag == "R")
         {
-            way.GetComponent<MapShifter>().RMap();
+            mapShift.GetComponent<MapShifter>().RMap();
             mapSpawn.GetComponent<MapGenerator>().RMap();
         }
         if (other.tag == "L")
         {
-            way.GetComponent<MapShifter>().LMap();
+            mapShift.GetComponent<MapShifter>().LMap();
             mapSpawn.GetComponent<MapGenerator>().LMap();
         }
         if (other.tag == "U")
         {
-            way.GetComponent<MapShifter>().UMap();
+            mapShift.GetComponent<MapShifter>().UMap();
             mapSpawn.GetComponent<MapGenerator>().UMap();
         }
         if (other.tag == "D")
         {
-            way.GetComponent<MapShifter>().DMap();
+            mapShift.GetComponent<MapShifter>().DMap();
             mapSpawn.GetComponent<MapGenerator>().DMap();
         }
 
